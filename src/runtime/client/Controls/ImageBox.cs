@@ -24,7 +24,7 @@ namespace ObreRel.DVSP.Controls
 		public string Test() {
 			System.IO.Stream str = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("ObreRel.DVSP.Controls.MXS.Test.mse");
 			byte[] buf = new byte[str.Length];
-			str.Read(buf, 0, (int)str.Length);
+			str.Read(buf, 0, buf.Length);
 			return new System.Text.ASCIIEncoding().GetString(buf);
 		}
 	}
